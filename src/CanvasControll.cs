@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// flips static flags on AppController and the per-book state classes, and the code that reads
 /// those flags opens or closes the panels.
 /// </summary>
-public class CanvasControll : MonoBehaviour
+public partial class CanvasControll : MonoBehaviour
 {
     //public
     public GameObject mainMenu;

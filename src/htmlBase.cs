@@ -9,19 +9,19 @@ public class htmlBase : MonoBehaviour {
 	/// the title keeps its previous value.
 	/// </summary>
 	void Update () {
-		if(LanguageFlags.htmlBook)
+		if(HtmlBookState.htmlTutorial)
 			htmlCharterListTitle = htmlTranslate.htmlBookTitle;
 		
-		if(LanguageFlags.htmlReferense)
+		if(HtmlBookState.htmlReference)
 			htmlCharterListTitle = htmlTranslate.htmlReferenseTitle;
 		
-		if(LanguageFlags.htmlBookHTML5)
+		if(HtmlBookState.html5Tutorial)
 			htmlCharterListTitle = htmlTranslate.BookTitleHTML5;
 		
-		if(LanguageFlags.htmlBookXHTML)
+		if(HtmlBookState.xHtmlTutorial)
 			htmlCharterListTitle = htmlTranslate.BookTitleXHTML;
 		
-		if(LanguageFlags.htmlTest)
+		if(HtmlBookState.openTesting)
 			htmlCharterListTitle = htmlTranslate.htmlTestTitle;
 	}
 }

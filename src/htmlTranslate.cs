@@ -15,7 +15,7 @@ public class htmlTranslate : MonoBehaviour {
 	/// </summary>
 	void Update () {
 		
-		if (LanguageFlags.ru) {
+		if (AppController.RussianSelected) {
 			htmlBookTitle = "Учебник HTML";
 			htmlReferenseTitle = "Справка HTML";
 			BookTitleHTML5 = "Учебник HTML5";

@@ -64,7 +64,7 @@ public class menuTranslate : MonoBehaviour {
 	/// for the two fields it sets. Every other field stays Russian, or null if ru was never set.
 	/// </summary>
 	void Update () {
-		if(LanguageFlags.ru){
+		if(AppController.RussianSelected){
 			// The \r\n splits the app name over two lines on the menu.
 			menuAppName = "Самоучитель\r\nпрограммиста";
 			// The trailing space separates this label from the value shown after it.
@@ -128,7 +128,7 @@ public class menuTranslate : MonoBehaviour {
 			AppSendMailtext = "mailto:support@mail.example?subject=Добавьте%20новый%20язык%20-%20";
 		}
 		
-		if(LanguageFlags.en){
+		if(AppController.EnglishSelected){
 			menuAppName = "Self-teach\r\nprogramming";
 			menuNextUpdate = "Next update: ";
 		}

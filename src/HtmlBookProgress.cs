@@ -1,0 +1,21 @@
+/// <summary>
+/// State of the HTML course as canvasControllEn shows it. A bool is a panel that is open, or a quiz
+/// request; an int ending in 1 is the page picked in a section, 0 while none is.
+/// </summary>
+public class HtmlBookProgress
+{
+    public static bool htmlCharter = false;
+    public static bool htmlTutorial = false;
+    public static bool html5Tutorial = false;
+    public static bool xHtmlTutorial = false;
+    public static bool htmlReference = false;
+    public static bool html5Reference = false;
+    public static bool openTesting = false;
+    public static bool nextQuestion = false;
+    public static bool showHTMLQuest = false;
+    public static int htmlTutorial1;
+    public static int html5Tutorial1;
+    public static int xHtmlTutorial1;
+    public static int htmlReferense1;
+    public static int html5Referense1;
+}

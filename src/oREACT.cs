@@ -1,0 +1,12 @@
+/// <summary>
+/// State of the React course. A bool is a panel that is open, or a quiz request; an int ending in 1
+/// is the page picked in a section, 0 while none is.
+/// </summary>
+public class oREACT
+{
+    public static bool htmlCharter = false;
+    public static bool html5Tutorial = false;
+    public static bool htmlReference = false;
+    public static int html5Tutorial1;
+    public static int htmlReferense1;
+}

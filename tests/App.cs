@@ -1,0 +1,46 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// A fresh launch for each test: prefs emptied, and the static fields of the scripts and of the
+/// stand-in back at the values their type initializers gave them, kept from before the first test
+/// (the runtime does not run a type initializer twice). Lists, all empty then, start empty again.
+/// </summary>
+public static class App
+{
+    static Dictionary<FieldInfo, object> initialValues;
+
+    public static void Reset()
+    {
+        initialValues ??= typeof(AppController).Assembly.GetTypes().Concat(typeof(GameObject).Assembly.GetTypes())
+            .Where(t => !t.Name.StartsWith("<") && !t.ContainsGenericParameters)
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            .Where(f => !f.IsLiteral && !f.IsInitOnly)
+            .ToDictionary(f => f, f => f.GetValue(null));
+        foreach (KeyValuePair<FieldInfo, object> initial in initialValues)
+        {
+            initial.Key.SetValue(null, initial.Value is IList ? Activator.CreateInstance(initial.Value.GetType()) : initial.Value);
+        }
+        PlayerPrefs.DeleteAll();
+    }
+
+    /// <summary>
+    /// Scene 1 is the English one; the what's-new notice of a first launch is marked as seen.
+    /// </summary>
+    public static Player Launch(int scene)
+    {
+        Reset();
+        PlayerPrefs.SetInt("pLang", scene);
+        PlayerPrefs.SetString("wnVersion", AppController.appVersion);
+        Player player = new Player();
+        player.Frame();
+        return player;
+    }
+}
