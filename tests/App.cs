@@ -43,4 +43,18 @@ public static class App
         player.Frame();
         return player;
     }
+
+    /// <summary>
+    /// Runs steps such as "click oInfo => infoMenu; back => mainMenu": a command, then the windows
+    /// that must show after it.
+    /// </summary>
+    public static void Steps(Player player, string steps)
+    {
+        foreach (string step in steps.Split(';'))
+        {
+            string[] parts = step.Split("=>");
+            player.Run(parts[0].Trim());
+            Assert.Equal(parts[0].Trim() + " => " + parts[1].Trim(), parts[0].Trim() + " => " + player.ActiveWindows());
+        }
+    }
 }
