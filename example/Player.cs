@@ -145,8 +145,8 @@ public class Player
     }
 
     /// <summary>
-    /// Sets a static field from text: a number, true/false, an enum value's name, a string, or a
-    /// list as values separated by commas.
+    /// Sets a static field from text: a number, true/false, an enum value's name, a string, a
+    /// colour as r,g,b,a or a list as values separated by commas.
     /// </summary>
     public static void Set(string name, string value)
     {
@@ -155,6 +155,11 @@ public class Player
         if (type.IsEnum)
         {
             field.SetValue(null, Enum.Parse(type, value));
+        }
+        else if (type == typeof(Color))
+        {
+            float[] channels = value.Split(',').Select(c => float.Parse(c, CultureInfo.InvariantCulture)).ToArray();
+            field.SetValue(null, new Color(channels[0], channels[1], channels[2], channels[3]));
         }
         else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
         {

@@ -213,7 +213,7 @@ public class AppController : MonoBehaviour {
         }
         else
         {
-            bgColor = new Color(0.94f, 0.94f, 0.94f, 1);
+            bgColor = PlayerPrefsX.GetColor("bgColor");
         }
 
         // An unset static Color is (0,0,0,0). A zero alpha therefore means no text colour was set,
@@ -881,6 +881,7 @@ public class AppController : MonoBehaviour {
                 HtmlBookProgress.html5Tutorial = false;
                 HtmlBookProgress.xHtmlTutorial = false;
                 HtmlBookProgress.htmlCharter = true;
+                openHtmlBookCh = true;
                 AppController.nullScrolling = true;
             }
             if (HtmlBookProgress.htmlTutorial1 > 0)
@@ -952,6 +953,7 @@ public class AppController : MonoBehaviour {
                 enCSS.html5Tutorial = false;
                 enCSS.xHtmlTutorial = false;
                 enCSS.cssCharter = true;
+                openCssBookCh = true;
                 AppController.nullScrolling = true;
             }
             if (enCSS.htmlTutorial1 > 0)
@@ -967,7 +969,7 @@ public class AppController : MonoBehaviour {
             if (enCSS.html5Referense1 > 0)
             {
                 enCSS.html5Referense1 = 0;
-                enCSS.html5Reference = true;
+                enCSS.xHtmlTutorial = true;
             }
             if (enCSS.html5Tutorial1 > 0)
             {
@@ -1033,6 +1035,7 @@ public class AppController : MonoBehaviour {
                 JsBookProgress.html5Tutorial = false;
                 JsBookProgress.xHtmlTutorial = false;
                 JsBookProgress.htmlCharter = true;
+                openJsBookCh = true;
                 AppController.nullScrolling = true;
             }
             if (JsBookProgress.htmlTutorial1 > 0)
@@ -1104,6 +1107,7 @@ public class AppController : MonoBehaviour {
                 PhpBookProgress.html5Tutorial = false;
                 PhpBookProgress.xHtmlTutorial = false;
                 PhpBookProgress.htmlCharter = true;
+                openPhpBookCh = true;
                 AppController.nullScrolling = true;
             }
             if (PhpBookProgress.htmlTutorial1 > 0)
@@ -1163,10 +1167,10 @@ public class AppController : MonoBehaviour {
                 oXML.htmlCharter = false;
                 mainW = true;
             }
-            if (oXML.htmlReferense1 > 0)
+            if (oXML.html5Referense1 > 0)
             {
-                oXML.htmlReferense1 = 0;
-                oXML.htmlReference = true;
+                oXML.html5Referense1 = 0;
+                oXML.html5Reference = true;
             }
             if (oXML.html5Tutorial1 > 0)
             {

@@ -7,10 +7,8 @@ public class oXML
     public static bool htmlCharter = false;
     public static bool htmlTutorial = false;
     public static bool html5Tutorial = false;
-    public static bool htmlReference = false;
     public static bool html5Reference = false;
     public static int htmlTutorial1;
     public static int html5Tutorial1;
-    public static int htmlReferense1;
     public static int html5Referense1;
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -39,6 +40,23 @@ public static class App
         Reset();
         PlayerPrefs.SetInt("pLang", scene);
         PlayerPrefs.SetString("wnVersion", AppController.appVersion);
+        Player player = new Player();
+        player.Frame();
+        return player;
+    }
+
+    /// <summary>
+    /// The next launch: the prefs go through the file a run leaves, the rest starts afresh.
+    /// </summary>
+    public static Player NextLaunch()
+    {
+        string file = Path.GetTempFileName();
+        PlayerPrefs.file = file;
+        PlayerPrefs.Save();
+        Reset();
+        PlayerPrefs.file = file;
+        PlayerPrefs.Load();
+        File.Delete(file);
         Player player = new Player();
         player.Frame();
         return player;

@@ -28,4 +28,26 @@ public class BackKeyTests
             "click openBookMarkWind => BookMarksWindow; back => mainMenu;" +
             "click cHTML => HTMLmenuCh; back => mainMenu");
     }
+
+    [Fact]
+    public void BackFromAnXmlSchemaPageReturnsToTheSchemaIndex()
+    {
+        App.Steps(App.Launch(2), "click cXml => XMLmenuCh; click xmlCH3 => xmlSheme; click xmlSheme1 => ; back => xmlSheme; back => XMLmenuCh");
+    }
+
+    [Fact]
+    public void BackFromAnEnglishCssReferencePageReturnsToTheReferenceIndex()
+    {
+        App.Steps(App.Launch(1), "click cCSS => CSSmenuCh; click cssCH3 => cssRef; click cssref1 => ; back => cssRef; back => CSSmenuCh");
+    }
+
+    [Theory]
+    [InlineData("click cHTML => HTMLmenuCh; click htmlCH1 => htmlBook; back => HTMLmenuCh; back => mainMenu")]
+    [InlineData("click cCSS => CSSmenuCh; click cssCH2 => css3Book; back => CSSmenuCh; back => mainMenu")]
+    [InlineData("click cJS => JSmenuCh; click jsCH4 => jsRef; back => JSmenuCh; back => mainMenu")]
+    [InlineData("click cPHP => PHPmenuCh; click phpCH1 => phpBook; back => PHPmenuCh; back => mainMenu")]
+    public void BackFromAnOpenEnglishBookLandsOnItsChapterList(string steps)
+    {
+        App.Steps(App.Launch(1), steps);
+    }
 }
