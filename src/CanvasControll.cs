@@ -282,6 +282,7 @@ public partial class CanvasControll : MonoBehaviour
     public void w1Yes()
     {
         AppController.openRateWin1 = false;
+        AppController.userSetFeedback = 1;
         AppController.openRateWin2 = true;
     }
 

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 public class BackKeyTests
@@ -49,5 +50,44 @@ public class BackKeyTests
     public void BackFromAnOpenEnglishBookLandsOnItsChapterList(string steps)
     {
         App.Steps(App.Launch(1), steps);
+    }
+
+    [Fact]
+    public void TwoBackPressesInTheMainMenuQuit()
+    {
+        Player player = App.Launch(2);
+        App.Steps(player, "wait 0.4 => mainMenu; back => mainMenu exitMessage; wait 4.5 => mainMenu exitMessage");
+        Assert.False(Application.quitCalled);
+        player.Back();
+        Assert.True(Application.quitCalled);
+    }
+
+    [Fact]
+    public void ExitNeedsTimeInTheMenuAndASecondPressInsideItsWindow()
+    {
+        Player player = App.Launch(2);
+        // Back from the info menu lands in the main menu and arms nothing, nor does a press
+        // before 0.35 s there.
+        App.Steps(player, "click oInfo => infoMenu; back => mainMenu; wait 0.2 => mainMenu; back => mainMenu");
+        // A second press under 0.2 s after the first does not quit, and after 5 s the message
+        // is gone and a press arms the exit again.
+        App.Steps(player, "wait 0.4 => mainMenu; back => mainMenu exitMessage; back => mainMenu exitMessage; wait 5 => mainMenu; back => mainMenu exitMessage");
+        Assert.False(Application.quitCalled);
+    }
+
+    [Fact]
+    public void ASecondBackPressInside50MillisecondsIsIgnored()
+    {
+        Player player = App.Launch(2);
+        App.Steps(player, "click oInfo => infoMenu; click AboutInfo => infoMenu1");
+        Input.keyDown = KeyCode.Escape;
+        player.Frame();
+        Input.keyDown = KeyCode.Escape;
+        player.Frame();
+        Assert.Equal("infoMenu", player.ActiveWindows());
+        player.Wait(0.04f);
+        Input.keyDown = KeyCode.Escape;
+        player.Frame();
+        Assert.Equal("mainMenu", player.ActiveWindows());
     }
 }
