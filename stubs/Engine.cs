@@ -117,7 +117,7 @@ namespace UnityEngine
     /// </summary>
     public static class Engine
     {
-        public static List<GameObject> objects = new List<GameObject>();
+        internal static List<GameObject> objects = new List<GameObject>();
 
         /// <summary>
         /// Builds scene n after LoadLevel(n), once the objects of the old scene are gone.

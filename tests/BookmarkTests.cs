@@ -1,5 +1,5 @@
 using System.Linq;
-using System.Reflection;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -23,12 +23,12 @@ public class BookmarkTests
     public void AButtonIsRedExactlyWhileItsTitleIsSaved()
     {
         Player player = App.Launch(2);
-        var buttons = player.objects.Where(o => o.Key.StartsWith("BM") && o.Key != "BookMarks" && o.Key != "BookMarkCount")
+        var buttons = player.objects.Where(o => o.Key.StartsWith("BM"))
             .Select(o => (n: int.Parse(o.Key.Substring(2)), image: o.Value.GetComponent<Image>())).ToList();
         Assert.Equal(292, buttons.Count);
         foreach (int saved in new[] { 3, 300, 350, 355, 360, 380, 800, 1000, 1110, 1140 })
         {
-            bookMark.ArNames = new System.Collections.Generic.List<string> { Title(saved) };
+            bookMark.ArNames = new List<string> { Title(saved) };
             player.Frame();
             Assert.All(buttons, b => Assert.Equal(Title(b.n) == Title(saved) ? Color.red : Color.white, b.image.color));
         }
