@@ -99,7 +99,7 @@ public class Player
     }
 
     /// <summary>
-    /// The back key: down for one frame, then held until 0.1 s have passed.
+    /// The back key: down for one frame, then frames run until 0.1 s have passed.
     /// </summary>
     public void Back()
     {
@@ -130,7 +130,7 @@ public class Player
     static FieldInfo StaticField(string name)
     {
         string[] parts = name.Split('.');
-        Type type = typeof(AppController).Assembly.GetType(parts[0]) ?? typeof(GameObject).Assembly.GetType("UnityEngine." + parts[0]) ?? typeof(GameObject).Assembly.GetType(parts[0]);
+        Type type = typeof(AppController).Assembly.GetType(parts[0]) ?? typeof(GameObject).Assembly.GetType("UnityEngine." + parts[0]);
         return type.GetField(parts[1], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
     }
 

@@ -335,6 +335,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openHtmlBookCh = false;
+        HtmlBookState.htmlCharter = false;
     }
     public void htmlCH1()
     {
@@ -426,6 +427,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openCssBookCh = false;
+        oCSS.cssCharter = false;
     }
     public void CloseCSSbook()
     {
@@ -520,6 +522,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openPhpBookCh = false;
+        PhpBookState.htmlCharter = false;
     }
     public void ClosePHPbook()
     {
@@ -598,6 +601,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openJsBookCh = false;
+        JsBookState.htmlCharter = false;
     }
     public void CloseJSbook()
     {
@@ -701,6 +705,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openLuaBookCh = false;
+        LuaBookState.htmlCharter = false;
     }
     public void luaCH1()
     {
@@ -751,6 +756,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openCppBookCh = false;
+        CppBookState.htmlCharter = false;
     }
 
     public void cppCH1()
@@ -776,6 +782,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openXmlBookCh = false;
+        oXML.htmlCharter = false;
     }
     //XML
     public void xmlCH1()
@@ -827,6 +834,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openPthBookCh = false;
+        PthBookState.htmlCharter = false;
     }
 
     public void pthCH1()
@@ -852,6 +860,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openJavaBookCh = false;
+        oJAVA.htmlCharter = false;
     }
 
     public void javaCH1()
@@ -877,6 +886,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openCshpBookCh = false;
+        CSharpLessons.htmlCharter = false;
     }
     public void cshpCH1()
     {
@@ -901,6 +911,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openSqlBookCh = false;
+        oSQL.htmlCharter = false;
     }
     public void sqlCH1()
     {
@@ -940,6 +951,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openBtstpBookCh = false;
+        BootstrapLessons.htmlCharter = false;
     }
     public void btstpCH1()
     {
@@ -964,6 +976,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openPsclBookCh = false;
+        PascalLessons.htmlCharter = false;
     }
     public void psclCH1()
     {
@@ -988,6 +1001,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openDelphiBookCh = false;
+        oDelphi.htmlCharter = false;
     }
 
     public void delphiCH1()
@@ -1013,6 +1027,7 @@ public partial class CanvasControll : MonoBehaviour
     {
         AppController.mainW = true;
         AppController.openReactBookCh = false;
+        oREACT.htmlCharter = false;
     }
 
     /// <summary>

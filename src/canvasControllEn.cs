@@ -281,6 +281,8 @@ public class canvasControllEn : MonoBehaviour {
         AppController.mainW = true;
 
         AppController.openHtmlBookCh = false;
+
+        HtmlBookProgress.htmlCharter = false;
     }
 
     /// <summary>
@@ -425,6 +427,8 @@ public class canvasControllEn : MonoBehaviour {
         AppController.mainW = true;
 
         AppController.openCssBookCh = false;
+
+        enCSS.cssCharter = false;
     }
     public void CloseCSSbook ()
     {
@@ -514,6 +518,8 @@ public class canvasControllEn : MonoBehaviour {
         AppController.mainW = true;
 
         AppController.openPhpBookCh = false;
+
+        PhpBookProgress.htmlCharter = false;
     }
     /// <summary>
     /// The PHP close and chapter methods pair up by flag: htmlReference goes with phpCH1,
@@ -626,6 +632,8 @@ public class canvasControllEn : MonoBehaviour {
         AppController.mainW = true;
 
         AppController.openJsBookCh = false;
+
+        JsBookProgress.htmlCharter = false;
     }
 
     public void CloseJSbook ()
@@ -1166,6 +1174,51 @@ public class canvasControllEn : MonoBehaviour {
             }
         }
 
+        if ( PhpBookProgress.html5Tutorial )
+        {
+            if ( !phpOOP.activeSelf )
+            {
+                phpOOP.SetActive( true );
+            }
+        }
+        else
+        {
+            if ( phpOOP.activeSelf )
+            {
+                phpOOP.SetActive( false );
+            }
+        }
+
+        if ( PhpBookProgress.xHtmlTutorial )
+        {
+            if ( !phpMySQL.activeSelf )
+            {
+                phpMySQL.SetActive( true );
+            }
+        }
+        else
+        {
+            if ( phpMySQL.activeSelf )
+            {
+                phpMySQL.SetActive( false );
+            }
+        }
+
+        if ( PhpBookProgress.htmlTutorial )
+        {
+            if ( !phpScrt.activeSelf )
+            {
+                phpScrt.SetActive( true );
+            }
+        }
+        else
+        {
+            if ( phpScrt.activeSelf )
+            {
+                phpScrt.SetActive( false );
+            }
+        }
+
         if ( JsBookProgress.htmlTutorial )
         {
             if ( !jsBook.activeSelf )
@@ -1208,6 +1261,21 @@ public class canvasControllEn : MonoBehaviour {
             if ( jsObj.activeSelf )
             {
                 jsObj.SetActive( false );
+            }
+        }
+
+        if ( JsBookProgress.xHtmlTutorial )
+        {
+            if ( !jsBoom.activeSelf )
+            {
+                jsBoom.SetActive( true );
+            }
+        }
+        else
+        {
+            if ( jsBoom.activeSelf )
+            {
+                jsBoom.SetActive( false );
             }
         }
 

@@ -104,8 +104,8 @@ public class scrollBeta : MonoBehaviour
                     float stepCorrectTD = gameObject.transform.position.y / 10 * Time.deltaTime;
                     if (gameObject.transform.position.y < -pageLimmit)
                         transform.Translate(0, -stepCorrectTD, 0);
-                    if (gameObject.transform.position.y >= pageLimmit)
-                        correctTT = false;
+                    if (gameObject.transform.position.y >= -pageLimmit)
+                        correctTD = false;
                 }
             }
         }

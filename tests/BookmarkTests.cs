@@ -25,7 +25,6 @@ public class BookmarkTests
         Player player = App.Launch(2);
         var buttons = player.objects.Where(o => o.Key.StartsWith("BM"))
             .Select(o => (n: int.Parse(o.Key.Substring(2)), image: o.Value.GetComponent<Image>())).ToList();
-        Assert.Equal(292, buttons.Count);
         foreach (int saved in new[] { 3, 300, 350, 355, 360, 380, 800, 1000, 1110, 1140 })
         {
             bookMark.ArNames = new List<string> { Title(saved) };

@@ -34,9 +34,10 @@ public class CourseTests
         "cHTML HTMLmenuCh CloseHTMLch: htmlCH1 htmlBook CloseHTMLbook, htmlCH2 html5Book CloseHTML5book, " +
         "htmlCH3 xhtmlBook CloseXHTMLbook, htmlCH4 htmlRef CloseHTMLreff, htmlCH5 html5Ref CloseHTML5reff|" +
         "cCSS CSSmenuCh CloseCSSch: cssCH1 cssBook CloseCSSbook, cssCH2 css3Book CloseCSS3book, cssCH3 cssRef CloseCSSreff|" +
-        "cPHP PHPmenuCh ClosePHPch: phpCH1 phpBook ClosePHPbook|" +
-        "cJS JSmenuCh CloseJSch: jsCH1 jsBook CloseJSbook, jsCH2 jsObj CloseJsOBJbook, jsCH4 jsRef CloseJSReferense, " +
-        "jsCH5 jsAjax CloseJSAjaxbook";
+        "cPHP PHPmenuCh ClosePHPch: phpCH1 phpBook ClosePHPbook, phpCH2 phpOOP CloseOOPbook, " +
+        "phpCH3 phpMySQL ClosePHPMYSQLbook, phpCH4 phpScrt CloseSequtityPhpbook|" +
+        "cJS JSmenuCh CloseJSch: jsCH1 jsBook CloseJSbook, jsCH2 jsObj CloseJsOBJbook, jsCH3 jsBoom CloseJSBOMbook, " +
+        "jsCH4 jsRef CloseJSReferense, jsCH5 jsAjax CloseJSAjaxbook";
 
     // A quiz entry: its course's opener and chapter list, the entry, and the flags it raises.
     const string scene2Quizzes =
@@ -66,7 +67,8 @@ public class CourseTests
             {
                 App.Steps(player, "click " + chapter[0] + " => " + chapter[1] + "; click " + chapter[2] + " => " + list[1]);
             }
-            App.Steps(player, "click " + list[2] + " => mainMenu");
+            // Closing the list leaves no back state behind: back elsewhere goes one level up.
+            App.Steps(player, "click " + list[2] + " => mainMenu; click oInfo => infoMenu; click AboutInfo => infoMenu1; back => infoMenu; back => mainMenu");
         }
         foreach (string[] quiz in quizzes.Split('|').Select(q => q.Split(' ')))
         {

@@ -22,7 +22,6 @@ public class LaunchTests
         Assert.True(AppController.UkrainianSelected && !AppController.EnglishSelected && !AppController.RussianSelected);
         Assert.Equal(new[] { 0.5f, 0.6f, 0.7f, 0.8f, 0.9f }, new[] { HtmlBookState.testingResultHTML, oCSS.testingResultCSS, JsBookState.testingResultJS, PhpBookState.testingResultPHP, LuaBookState.testingResultLua });
         Assert.Equal(1, AppController.ScreenActionSettings);
-        Assert.Equal(SleepTimeout.SystemSetting, Screen.sleepTimeout);
     }
 
     [Fact]

@@ -33,12 +33,23 @@ public class ScrollTests
     }
 
     [Fact]
-    public void APageDraggedPastTheTopSpringsBack()
+    public void APageDraggedPastEitherEndSpringsBack()
     {
         Player player = App.Launch(2);
         player.Drag(1000f, 900f);
         Assert.True(PageY(player) > 0f);
         player.Wait(3f);
+        Assert.Equal(0f, PageY(player), 3);
+        // Flung past the bottom, a tap springs it back; flung past the top after that, so does a tap.
+        player.Drag(0f, 1920f);
+        player.Wait(10f);
+        player.Drag(1000f, 1000f);
+        player.Wait(40f);
+        Assert.InRange(PageY(player), -100f, -99f);
+        player.Drag(960f, 0f);
+        player.Wait(20f);
+        player.Drag(1000f, 1000f);
+        player.Wait(20f);
         Assert.Equal(0f, PageY(player), 3);
     }
 
