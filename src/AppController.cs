@@ -216,8 +216,9 @@ public class AppController : MonoBehaviour {
             bgColor = PlayerPrefsX.GetColor("bgColor");
         }
 
-        // An unset static Color is (0,0,0,0). A zero alpha therefore means no text colour was set,
+        // An unsaved colour reads (0,0,0,0). A zero alpha therefore means no text colour was saved,
         // and black is used.
+        textColor = PlayerPrefsX.GetColor("textColor");
         if (textColor.a == 0)
         {
             textColor = Color.black;

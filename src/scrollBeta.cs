@@ -46,8 +46,8 @@ public class scrollBeta : MonoBehaviour
                 if (mouseInertiaCorrection < 10f)
                     mouseInertiaVel = (lastPosition.y - mousePosNow.y) / mouseInertiaCorrection;
 
-                // Spring-back flags are set only at release, so the page can be dragged past an
-                // edge while held.
+                // Spring-back flags are never set while held, so the page can be dragged past an
+                // edge.
                 if(gameObject.transform.position.y > 0)
                     correctTT = true;
                 if (gameObject.transform.position.y < -pageLimmit)
@@ -85,6 +85,13 @@ public class scrollBeta : MonoBehaviour
                     pageLimmit = AppController.scrollLimited - cofCorrect;
                     adsStartPos = AppController.scrollLimited - 77f;
                 }
+
+                // A fling can carry the page past an edge after release, so the edges are checked
+                // on every frame without a finger too.
+                if(gameObject.transform.position.y > 0)
+                    correctTT = true;
+                if (gameObject.transform.position.y < -pageLimmit)
+                    correctTD = true;
 
                 if(correctTT)
                 {

@@ -40,16 +40,12 @@ public class ScrollTests
         Assert.True(PageY(player) > 0f);
         player.Wait(3f);
         Assert.Equal(0f, PageY(player), 3);
-        // Flung past the bottom, a tap springs it back; flung past the top after that, so does a tap.
+        // Flung past the bottom, and then past the top, it springs back with no other touch.
         player.Drag(0f, 1920f);
-        player.Wait(10f);
-        player.Drag(1000f, 1000f);
         player.Wait(40f);
         Assert.InRange(PageY(player), -100f, -99f);
         player.Drag(960f, 0f);
-        player.Wait(20f);
-        player.Drag(1000f, 1000f);
-        player.Wait(20f);
+        player.Wait(10f);
         Assert.Equal(0f, PageY(player), 3);
     }
 

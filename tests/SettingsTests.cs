@@ -4,7 +4,7 @@ using Xunit;
 public class SettingsTests
 {
     [Fact]
-    public void ColoursAreSavedFromTheirPickerAndTheBackgroundComesBackAtTheNextLaunch()
+    public void ColoursAreSavedFromTheirPickerAndComeBackAtTheNextLaunch()
     {
         Player player = App.Launch(2);
         AppController.showColorPickerWindow = true;
@@ -22,5 +22,6 @@ public class SettingsTests
         Assert.Equal(Color.red, PlayerPrefsX.GetColor("textColor"));
         App.NextLaunch();
         Assert.Equal(new Color(0.1f, 0.2f, 0.3f, 1f), AppController.bgColor);
+        Assert.Equal(Color.red, AppController.textColor);
     }
 }
