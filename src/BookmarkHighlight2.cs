@@ -17,310 +17,264 @@ public class BookmarkHighlight2 : MonoBehaviour
 	{
 		// The name must match exactly, including case. If the object is renamed, or is outside
 		// BM997 to BM1019, no block runs and the Image keeps its last colour.
-		bool isBM997 = base.gameObject.name == "BM997";
-		if (isBM997)
+		if (gameObject.name == "BM997")
 		{
 			// IndexOf returns -1 only when no element equals the name. Duplicates in ArNames still
 			// count as saved, because any match turns the button red.
-			bool notSaved997 = bookMark.ArNames.IndexOf(bookMark.favName997) == -1;
-			if (notSaved997)
+			if (bookMark.ArNames.IndexOf(bookMark.favName997) == -1)
 			{
 				// GetComponent runs every frame and needs an Image on this object. Without one,
 				// setting the colour fails each frame.
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
 		// Each later block repeats the BM997 pattern with its own name and favName field. Adding
 		// an entry means adding a block with a matching object name and field.
-		bool isBM998 = base.gameObject.name == "BM998";
-		if (isBM998)
+		if (gameObject.name == "BM998")
 		{
-			bool notSaved998 = bookMark.ArNames.IndexOf(bookMark.favName998) == -1;
-			if (notSaved998)
+			if (bookMark.ArNames.IndexOf(bookMark.favName998) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM999 = base.gameObject.name == "BM999";
-		if (isBM999)
+		if (gameObject.name == "BM999")
 		{
-			bool notSaved999 = bookMark.ArNames.IndexOf(bookMark.favName999) == -1;
-			if (notSaved999)
+			if (bookMark.ArNames.IndexOf(bookMark.favName999) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1000 = base.gameObject.name == "BM1000";
-		if (isBM1000)
+		if (gameObject.name == "BM1000")
 		{
-			bool notSaved1000 = bookMark.ArNames.IndexOf(bookMark.favName1000) == -1;
-			if (notSaved1000)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1000) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1001 = base.gameObject.name == "BM1001";
-		if (isBM1001)
+		if (gameObject.name == "BM1001")
 		{
-			bool notSaved1001 = bookMark.ArNames.IndexOf(bookMark.favName1001) == -1;
-			if (notSaved1001)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1001) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1002 = base.gameObject.name == "BM1002";
-		if (isBM1002)
+		if (gameObject.name == "BM1002")
 		{
-			bool notSaved1002 = bookMark.ArNames.IndexOf(bookMark.favName1002) == -1;
-			if (notSaved1002)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1002) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1003 = base.gameObject.name == "BM1003";
-		if (isBM1003)
+		if (gameObject.name == "BM1003")
 		{
-			bool notSaved1003 = bookMark.ArNames.IndexOf(bookMark.favName1003) == -1;
-			if (notSaved1003)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1003) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1004 = base.gameObject.name == "BM1004";
-		if (isBM1004)
+		if (gameObject.name == "BM1004")
 		{
-			bool notSaved1004 = bookMark.ArNames.IndexOf(bookMark.favName1004) == -1;
-			if (notSaved1004)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1004) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1005 = base.gameObject.name == "BM1005";
-		if (isBM1005)
+		if (gameObject.name == "BM1005")
 		{
-			bool notSaved1005 = bookMark.ArNames.IndexOf(bookMark.favName1005) == -1;
-			if (notSaved1005)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1005) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1006 = base.gameObject.name == "BM1006";
-		if (isBM1006)
+		if (gameObject.name == "BM1006")
 		{
-			bool notSaved1006 = bookMark.ArNames.IndexOf(bookMark.favName1006) == -1;
-			if (notSaved1006)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1006) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1007 = base.gameObject.name == "BM1007";
-		if (isBM1007)
+		if (gameObject.name == "BM1007")
 		{
-			bool notSaved1007 = bookMark.ArNames.IndexOf(bookMark.favName1007) == -1;
-			if (notSaved1007)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1007) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1008 = base.gameObject.name == "BM1008";
-		if (isBM1008)
+		if (gameObject.name == "BM1008")
 		{
-			bool notSaved1008 = bookMark.ArNames.IndexOf(bookMark.favName1008) == -1;
-			if (notSaved1008)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1008) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1009 = base.gameObject.name == "BM1009";
-		if (isBM1009)
+		if (gameObject.name == "BM1009")
 		{
-			bool notSaved1009 = bookMark.ArNames.IndexOf(bookMark.favName1009) == -1;
-			if (notSaved1009)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1009) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1010 = base.gameObject.name == "BM1010";
-		if (isBM1010)
+		if (gameObject.name == "BM1010")
 		{
-			bool notSaved1010 = bookMark.ArNames.IndexOf(bookMark.favName1010) == -1;
-			if (notSaved1010)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1010) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1011 = base.gameObject.name == "BM1011";
-		if (isBM1011)
+		if (gameObject.name == "BM1011")
 		{
-			bool notSaved1011 = bookMark.ArNames.IndexOf(bookMark.favName1011) == -1;
-			if (notSaved1011)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1011) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1012 = base.gameObject.name == "BM1012";
-		if (isBM1012)
+		if (gameObject.name == "BM1012")
 		{
-			bool notSaved1012 = bookMark.ArNames.IndexOf(bookMark.favName1012) == -1;
-			if (notSaved1012)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1012) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1013 = base.gameObject.name == "BM1013";
-		if (isBM1013)
+		if (gameObject.name == "BM1013")
 		{
-			bool notSaved1013 = bookMark.ArNames.IndexOf(bookMark.favName1013) == -1;
-			if (notSaved1013)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1013) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1014 = base.gameObject.name == "BM1014";
-		if (isBM1014)
+		if (gameObject.name == "BM1014")
 		{
-			bool notSaved1014 = bookMark.ArNames.IndexOf(bookMark.favName1014) == -1;
-			if (notSaved1014)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1014) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1015 = base.gameObject.name == "BM1015";
-		if (isBM1015)
+		if (gameObject.name == "BM1015")
 		{
-			bool notSaved1015 = bookMark.ArNames.IndexOf(bookMark.favName1015) == -1;
-			if (notSaved1015)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1015) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1016 = base.gameObject.name == "BM1016";
-		if (isBM1016)
+		if (gameObject.name == "BM1016")
 		{
-			bool notSaved1016 = bookMark.ArNames.IndexOf(bookMark.favName1016) == -1;
-			if (notSaved1016)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1016) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1017 = base.gameObject.name == "BM1017";
-		if (isBM1017)
+		if (gameObject.name == "BM1017")
 		{
-			bool notSaved1017 = bookMark.ArNames.IndexOf(bookMark.favName1017) == -1;
-			if (notSaved1017)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1017) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
-		bool isBM1018 = base.gameObject.name == "BM1018";
-		if (isBM1018)
+		if (gameObject.name == "BM1018")
 		{
-			bool notSaved1018 = bookMark.ArNames.IndexOf(bookMark.favName1018) == -1;
-			if (notSaved1018)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1018) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
 		// BM1019 is the last name handled, so the range covers 23 buttons (997 to 1019).
-		bool isBM1019 = base.gameObject.name == "BM1019";
-		if (isBM1019)
+		if (gameObject.name == "BM1019")
 		{
-			bool notSaved1019 = bookMark.ArNames.IndexOf(bookMark.favName1019) == -1;
-			if (notSaved1019)
+			if (bookMark.ArNames.IndexOf(bookMark.favName1019) == -1)
 			{
-				base.GetComponent<Image>().color = Color.white;
+				GetComponent<Image>().color = Color.white;
 			}
 			else
 			{
-				base.GetComponent<Image>().color = Color.red;
+				GetComponent<Image>().color = Color.red;
 			}
 		}
 	}
