@@ -16,6 +16,6 @@ public class bmCountNum : MonoBehaviour
 		// Fetched every step; the object needs a Text component.
 		txt = GetComponent<Text>();
 		// Counts ArLinks, not ArNames, so the label follows that list.
-		txt.text = string.Empty + bookMark.ArLinks.Count;
+		txt.text = bookMark.ArLinks.Count.ToString();
 	}
 }
