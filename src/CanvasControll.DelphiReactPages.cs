@@ -11,12 +11,11 @@ public partial class CanvasControll : MonoBehaviour {
 	/// </summary>
 	public void delphi43() {//43
 		oDelphi.htmlReferense1=43;
-		// Clearing htmlReference marks the Delphi reference as not loaded, so the next reload
-		// builds the page again even when the same chapter was already open. Without it, choosing
-		// a new chapter number could still leave the old page on screen.
+		// Clearing htmlReference hides the Delphi reference's section index, so the picked chapter
+		// shows in its place.
 		oDelphi.htmlReference = false;
 		// This static flag is shared by every book in the app. Each handler here raises it as its
-		// last step, after the chapter and loaded state are already set.
+		// last step, after the chapter and the section flag are already set.
 		AppController.reloadTextHTMLPage = true;
 	}
 	public void delphi44() {//44

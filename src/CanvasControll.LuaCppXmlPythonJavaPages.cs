@@ -14,8 +14,8 @@ public partial class CanvasControll : MonoBehaviour {
         // in luaref58. Nothing here checks the range, so a new handler must use an index the page
         // loader already knows.
         LuaBookState.htmlReferense1 = 35;
-        // Clearing this flag marks the Lua reference section for reloading. Without it the new
-        // index would be stored but the section would not be rebuilt.
+        // Clearing this flag hides the Lua reference's section index, so the picked page shows in
+        // its place.
         LuaBookState.htmlReference = false;
         // This flag is shared by every book in this class, and every handler raises it. Nothing
         // here ever resets it to false.

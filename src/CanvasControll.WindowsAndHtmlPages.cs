@@ -306,7 +306,7 @@ public partial class CanvasControll : MonoBehaviour {
 
 		if (AppController.showWNwindow) {
 		
-			// Delays the update notice. While showWNwindow is true, timerToShow counts down in
+			// Delays the what's-new window. While showWNwindow is true, timerToShow counts down in
 			// seconds using the frame time, and the window appears once it reaches zero or below.
 			// For example, a value of 2 at 60 frames per second takes about 120 frames. Once it
 			// runs out, the timer is clamped to 0, so it never goes negative. Nothing shown here
